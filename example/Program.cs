@@ -4,7 +4,7 @@ using IEToolbarEngine;
 namespace Example
 {
     /// <summary>
-    /// A caller's toolbar item of the type it is made with, visible until hidden.
+    /// A toolbar item of the type it is made with.
     /// </summary>
     public class SampleItem : IToolbarItem
     {
@@ -28,7 +28,7 @@ namespace Example
     }
 
     /// <summary>
-    /// Makes, hides, resets and disposes an item for each type id given, and prints its state.
+    /// Prints the state of an item made for each type id given.
     /// </summary>
     public static class Program
     {

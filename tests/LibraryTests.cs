@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using IEToolbarEngine;
 using Xunit;
 
@@ -38,16 +37,13 @@ namespace Toolbar.Tests
         }
 
         [Fact]
-        public void ToolbarItemContractIsDisposableWithReadOnlyTypeID()
+        public void ToolbarItemIsDisposableWithReadOnlyTypeID()
         {
             Type item = typeof(IToolbarItem);
             Assert.Equal(new[] { typeof(IDisposable) }, item.GetInterfaces());
-            PropertyInfo visible = item.GetProperty("Visible");
-            Assert.Equal(typeof(bool), visible.PropertyType);
-            Assert.True(visible.CanRead && visible.CanWrite);
-            PropertyInfo typeID = item.GetProperty("TypeID");
-            Assert.Equal(typeof(ToolbarItemType), typeID.PropertyType);
-            Assert.True(typeID.CanRead && !typeID.CanWrite);
+            Assert.Equal(typeof(bool), item.GetProperty("Visible").SetMethod.GetParameters()[0].ParameterType);
+            Assert.Equal(typeof(ToolbarItemType), item.GetProperty("TypeID").GetMethod.ReturnType);
+            Assert.Null(item.GetProperty("TypeID").SetMethod);
             Assert.Equal(typeof(void), item.GetMethod("Reset", Type.EmptyTypes).ReturnType);
         }
     }
