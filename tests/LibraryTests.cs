@@ -41,6 +41,7 @@ namespace Toolbar.Tests
         {
             Type item = typeof(IToolbarItem);
             Assert.Equal(new[] { typeof(IDisposable) }, item.GetInterfaces());
+            Assert.True(item.GetProperty("Visible").CanRead);
             Assert.Equal(typeof(bool), item.GetProperty("Visible").SetMethod.GetParameters()[0].ParameterType);
             Assert.Equal(typeof(ToolbarItemType), item.GetProperty("TypeID").GetMethod.ReturnType);
             Assert.Null(item.GetProperty("TypeID").SetMethod);
