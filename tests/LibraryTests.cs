@@ -41,8 +41,8 @@ namespace Toolbar.Tests
         {
             Type item = typeof(IToolbarItem);
             Assert.Equal(new[] { typeof(IDisposable) }, item.GetInterfaces());
-            Assert.True(item.GetProperty("Visible").CanRead);
-            Assert.Equal(typeof(bool), item.GetProperty("Visible").SetMethod.GetParameters()[0].ParameterType);
+            Assert.Equal(typeof(bool), item.GetProperty("Visible").PropertyType);
+            Assert.True(item.GetProperty("Visible").CanRead && item.GetProperty("Visible").CanWrite);
             Assert.Equal(typeof(ToolbarItemType), item.GetProperty("TypeID").GetMethod.ReturnType);
             Assert.Null(item.GetProperty("TypeID").SetMethod);
             Assert.Equal(typeof(void), item.GetMethod("Reset", Type.EmptyTypes).ReturnType);
